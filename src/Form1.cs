@@ -118,7 +118,7 @@ namespace KCPSettings
                 groupBox_FSE.Enabled = false;
                 checkBox_madVR.Enabled = false;
                 groupBox_mvr_export.Enabled = false; //disable madVR export when not installed.
-                if (KCPRegistry.isEVRCPOn == false) { 
+                if (KCPRegistry.isEVRCPOn == true) { 
 
                 checkBox_use_evrcp.Checked = true;
 
