@@ -64,7 +64,7 @@ namespace KCPSettings.Tests
         [Fact]
         public void MadVRExportThenImportRestoresItsSettings()
         {
-            Registry.SetValue(KCP, "OptionalMadVR", 1);
+            Registry.SetValue(KCPRegistry.KCPregKey, "OptionalMadVR", 1);
             Open();
             Click("checkBox_enable_smooth");
             Flush(MadVR);

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -18,7 +17,6 @@ namespace KCPSettings.Tests
     /// </summary>
     public abstract class Window : IDisposable
     {
-        protected const string KCP = @"HKEY_CURRENT_USER\Software\Kawaii Codec Pack";
         protected const string MPCHC = @"HKEY_CURRENT_USER\Software\MPC-HC\MPC-HC\Settings";
         protected const string ReClock = @"HKEY_CURRENT_USER\Software\ReClock\Config";
         protected const string LAVAudio = @"HKEY_CURRENT_USER\Software\LAV\Audio";
@@ -37,14 +35,14 @@ namespace KCPSettings.Tests
         {
             Registry.CurrentUser.DeleteSubKeyTree("Software", false);
             Environment.SetEnvironmentVariable("PATH", StandIns + ":" + UsersPath);
-            Registry.SetValue(KCP, "InstallPath", Home);
-            Registry.SetValue(KCP, "Version", "1.2.3");
-            Registry.SetValue(KCP, "OptionalXYVS", 1);
-            Registry.SetValue(KCP, "OptionalReClock", 1);
+            Registry.SetValue(KCPRegistry.KCPregKey, "InstallPath", Home);
+            Registry.SetValue(KCPRegistry.KCPregKey, "Version", "1.2.3");
+            Registry.SetValue(KCPRegistry.KCPregKey, "OptionalXYVS", 1);
+            Registry.SetValue(KCPRegistry.KCPregKey, "OptionalReClock", 1);
+            // Reads the installer's values into KCPRegistry's fields as a fresh start does.
+            typeof(KCPRegistry).TypeInitializer.Invoke(null, null);
         }
 
-        // Not inlined, so that KCPRegistry first reads the registry after the installer's values are there.
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected static void Reset()
         {
             KCPRegistry.isReClockOn = KCPRegistry.isEVRCPOn = KCPRegistry.isHWAccel = false;
@@ -52,7 +50,6 @@ namespace KCPSettings.Tests
             KCPRegistry.chans = 1;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected void Open()
         {
             Reset();

@@ -11,15 +11,15 @@ namespace KCPSettings.Tests
 
         void OpenWithMadVR()
         {
-            Registry.SetValue(KCP, "OptionalMadVR", 1);
+            Registry.SetValue(KCPRegistry.KCPregKey, "OptionalMadVR", 1);
             Open();
         }
 
         [Fact]
         public void OpensShowingTheRegistryWithMadVRNotInstalled()
         {
-            Registry.SetValue(KCP, "OptionalXYVS", 0);
-            Registry.SetValue(KCP, "OptionalBitPerfect", 1);
+            Registry.SetValue(KCPRegistry.KCPregKey, "OptionalXYVS", 0);
+            Registry.SetValue(KCPRegistry.KCPregKey, "OptionalBitPerfect", 1);
             Registry.SetValue(ReClock, "HideTrayIcon", 0);
             Registry.SetValue(MPCHC, "AudioRendererType", ReClockRenderer);
             Registry.SetValue(MPCHC, "DSVidRen", 11);
@@ -122,11 +122,11 @@ namespace KCPSettings.Tests
             Registry.SetValue(MPCHC, "AudioRendererType", ReClockRenderer);
             Open();
             Click("checkBox_bitperfect");
-            Assert.Equal(1, Value(KCP, "OptionalBitPerfect"));
+            Assert.Equal(1, Value(KCPRegistry.KCPregKey, "OptionalBitPerfect"));
             Assert.Equal(1, Value(ReClock, "AcceptSPDIF"));
             Assert.Equal(2, Value(ReClock, "LockedAdaptation"));
             Click("checkBox_bitperfect");
-            Assert.Equal(0, Value(KCP, "OptionalBitPerfect"));
+            Assert.Equal(0, Value(KCPRegistry.KCPregKey, "OptionalBitPerfect"));
             Assert.Equal(2, Value(ReClock, "FileDefaultRate"));
             Assert.Equal(-1, Value(ReClock, "LockedAdaptation"));
             Assert.Equal(new[] { "Settings Changed: Bit-perfect output is now on", "Settings Changed: Bit-perfect output is now off" }, modals.Messages);
