@@ -42,8 +42,8 @@ namespace KCPSettings
 	public static int? isReClock_tray = 0;
      	public static int? isLAVsplit_tray = 0;
         /// <summary>
-        /// These flags are only ever set to true here, so a repeated checkComponents never clears
-        /// one that was set earlier.
+        /// Each reader sets its flag from the registry, so a repeated checkComponents clears one
+        /// that was set earlier; a missing key keeps the old value.
         /// </summary>
         public static bool isReClockOn;
         public static bool isEVRCPOn;
@@ -191,7 +191,8 @@ namespace KCPSettings
             string mpcRenderer = (string)isReClockOnTemp;
 
             // Exact, case-sensitive match against the ReClock renderer moniker; any other renderer
-            // leaves isReClockOn as it was.
+            // clears isReClockOn.
+            isReClockOn = false;
             if (String.Compare(mpcRenderer, @"@device:sw:{E0F158E1-CB04-11D0-BD4E-00A0C911CE86}\ReClock Audio Renderer") == 0)
             {
                 isReClockOn = true;
@@ -209,8 +210,9 @@ namespace KCPSettings
             }
 
             int? evrcpOn = (int)evrcpOnTemp;
+            isEVRCPOn = false;
 
-            // 12 returns early, and every value except 11 leaves isEVRCPOn unchanged.
+            // 12 returns early, and every value except 11 leaves isEVRCPOn false.
             if (evrcpOn == 12 && evrcpOn != null)
             {
                 return;
@@ -233,6 +235,7 @@ namespace KCPSettings
             }
 
             int? HWAccel = (int)HWAccelTemp;
+            isHWAccel = false;
 
             if (HWAccel == 0 && HWAccel != null)
             {
@@ -258,13 +261,18 @@ namespace KCPSettings
             // Index 1 is the fallback for a missing or unknown layout.
             int tempM = 1;
 
-            // With mixing off, isDontStereo and chans keep their previous values.
+            // With mixing off, isMix is cleared and isDontStereo and chans keep their previous values.
             if (mixTemp == null || mixTemp == 0)
             {
+                if (mixTemp == 0)
+                {
+                    isMix = false;
+                }
                 return;
             }
             
             isMix = true;
+            isDontStereo = false;
 
             // The odd values 1, 3, 5 and 7 are the flag values from 0 to 7 with bit 0 set; that
             // bit is read as "don't mix stereo".

@@ -12,12 +12,14 @@ namespace KCPSettings.Tests
         }
 
         [Fact]
-        public void MissingKeysKeepTheOldValues()
+        public void MissingKeysReadAsOffButKeepTheMixingChoices()
         {
+            // Mono's Registry.GetValue gives the default for a missing key, where Windows gives null.
             KCPRegistry.isReClockOn = KCPRegistry.isEVRCPOn = KCPRegistry.isHWAccel = KCPRegistry.isMix = KCPRegistry.isDontStereo = true;
             KCPRegistry.chans = 4;
             KCPRegistry.checkComponents();
-            Assert.True(KCPRegistry.isReClockOn && KCPRegistry.isEVRCPOn && KCPRegistry.isHWAccel && KCPRegistry.isMix && KCPRegistry.isDontStereo);
+            Assert.False(KCPRegistry.isReClockOn || KCPRegistry.isEVRCPOn || KCPRegistry.isHWAccel || KCPRegistry.isMix);
+            Assert.True(KCPRegistry.isDontStereo);
             Assert.Equal(4, KCPRegistry.chans);
         }
 
@@ -37,34 +39,34 @@ namespace KCPSettings.Tests
         public void OddMixingFlagsMeanDontMixStereo()
         {
             Registry.SetValue(LAVAudio, "Mixing", 1);
-            Registry.SetValue(LAVAudio, "MixingFlags", 2);
-            KCPRegistry.setLAVmix();
-            Assert.False(KCPRegistry.isDontStereo);
             Registry.SetValue(LAVAudio, "MixingFlags", 3);
             KCPRegistry.setLAVmix();
             Assert.True(KCPRegistry.isDontStereo);
+            Registry.SetValue(LAVAudio, "MixingFlags", 2);
+            KCPRegistry.setLAVmix();
+            Assert.False(KCPRegistry.isDontStereo);
         }
 
         [Fact]
         public void RendererElevenIsEvrCpAndTwelveIsMadVR()
         {
-            Registry.SetValue(MPCHC, "DSVidRen", 12);
-            KCPRegistry.isEVRCPonMPC();
-            Assert.False(KCPRegistry.isEVRCPOn);
             Registry.SetValue(MPCHC, "DSVidRen", 11);
             KCPRegistry.isEVRCPonMPC();
             Assert.True(KCPRegistry.isEVRCPOn);
+            Registry.SetValue(MPCHC, "DSVidRen", 12);
+            KCPRegistry.isEVRCPonMPC();
+            Assert.False(KCPRegistry.isEVRCPOn);
         }
 
         [Fact]
         public void HardwareAccelerationIsOnAboveZero()
         {
-            Registry.SetValue(LAVVideo, "HWAccel", 0);
-            KCPRegistry.isHWAccelonLAV();
-            Assert.False(KCPRegistry.isHWAccel);
             Registry.SetValue(LAVVideo, "HWAccel", 1);
             KCPRegistry.isHWAccelonLAV();
             Assert.True(KCPRegistry.isHWAccel);
+            Registry.SetValue(LAVVideo, "HWAccel", 0);
+            KCPRegistry.isHWAccelonLAV();
+            Assert.False(KCPRegistry.isHWAccel);
         }
     }
 }

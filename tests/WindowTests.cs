@@ -140,6 +140,8 @@ namespace KCPSettings.Tests
             Click("checkBox_disable_reclock");
             Assert.Equal("", Value(MPCHC, "AudioRendererType"));
             Assert.False(Get<GroupBox>("groupBox_BitPerfect").Enabled);
+            KCPRegistry.checkComponents();
+            Assert.False(KCPRegistry.isReClockOn);
             Click("checkBox_disable_reclock");
             Assert.Equal(ReClockRenderer, Value(MPCHC, "AudioRendererType"));
             Assert.True(Get<GroupBox>("groupBox_BitPerfect").Enabled);
