@@ -182,13 +182,11 @@ namespace KCPSettings
         {
             // The default "zP" keeps a missing value from being null; null only comes back when
             // the MPC-HC key is absent.
-            object isReClockOnTemp = (string)Registry.GetValue(MPCHCregKey, "AudioRendererType", "zP");
-            if (isReClockOnTemp == null)
+            string mpcRenderer = (string)Registry.GetValue(MPCHCregKey, "AudioRendererType", "zP");
+            if (mpcRenderer == null)
             {
                 return;
             }
-
-            string mpcRenderer = (string)isReClockOnTemp;
 
             // Exact, case-sensitive match against the ReClock renderer moniker; any other renderer
             // clears isReClockOn.
@@ -203,22 +201,21 @@ namespace KCPSettings
         public static void isEVRCPonMPC()
         {
             //MPC-HC EVRCP Multimon is ON or not?
-            int? evrcpOnTemp = (int?)Registry.GetValue(MPCHCregKey, "DSVidRen", 69);
-            if (evrcpOnTemp == null)
+            int? evrcpOn = (int?)Registry.GetValue(MPCHCregKey, "DSVidRen", 69);
+            if (evrcpOn == null)
             {
                 return;
             }
 
-            int? evrcpOn = (int)evrcpOnTemp;
             isEVRCPOn = false;
 
             // 12 returns early, and every value except 11 leaves isEVRCPOn false.
-            if (evrcpOn == 12 && evrcpOn != null)
+            if (evrcpOn == 12)
             {
                 return;
             }
 
-            if (evrcpOn == 11 && evrcpOn != null)
+            if (evrcpOn == 11)
             {                    
                 isEVRCPOn = true;
             }      
@@ -228,22 +225,21 @@ namespace KCPSettings
         public static void isHWAccelonLAV()
         {
             // What is LAV HW Accel set on?
-            int? HWAccelTemp = (int?)Registry.GetValue(LAVVidHWAccelregKey, "HWAccel", 0);
-            if (HWAccelTemp == null)
+            int? HWAccel = (int?)Registry.GetValue(LAVVidHWAccelregKey, "HWAccel", 0);
+            if (HWAccel == null)
             {
                 return;
             }
 
-            int? HWAccel = (int)HWAccelTemp;
             isHWAccel = false;
 
-            if (HWAccel == 0 && HWAccel != null)
+            if (HWAccel == 0)
             {
                 return;
             }
 
             // Any value above zero counts as hardware acceleration, whatever mode it selects.
-            if (HWAccel > 0 && HWAccel != null)
+            if (HWAccel > 0)
             {
                 isHWAccel = true;
             }  
@@ -291,7 +287,7 @@ namespace KCPSettings
             {
 		// Maps the stored layout value to the index kept in chans: 3 gives 1, 4 gives 0, 1539
 		// gives 2, 63 gives 3, 1807 gives 4, 1599 gives 5.
-		switch ((int)mixLayout)
+		switch (mixLayout)
    		{
 			case 3:
 		            	tempM = 1;
