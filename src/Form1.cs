@@ -20,10 +20,9 @@ namespace KCPSettings
         private void Form1_Load(object sender, EventArgs e)
         {
             //Exctract Icon from exe.
-            Icon winIcon = Icon.ExtractAssociatedIcon(System.Reflection.Assembly.GetExecutingAssembly().Location);
             // The window takes the executable's own associated icon, so it always matches whatever
             // icon the exe carries.
-            this.Icon = winIcon;
+            this.Icon = Icon.ExtractAssociatedIcon(Assembly.GetExecutingAssembly().Location);
 
             //Label the Version Number:
             label_about_version_num.Text = KCPRegistry.KCPVersionNum;
@@ -202,10 +201,10 @@ namespace KCPSettings
             // format regedit reads and writes.
             openFileDialog1.FilterIndex = 1;
             openFileDialog1.Multiselect = false;
-            openFileDialog1.InitialDirectory = Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+            openFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             saveFileDialog1.Filter = "Registry File|*.reg";
             saveFileDialog1.FilterIndex = 1;
-            saveFileDialog1.InitialDirectory = Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+            saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
         }
 
@@ -214,9 +213,7 @@ namespace KCPSettings
         {
             // Runs on every SelectedIndexChanged, so each pick writes a preset and shows a message
             // at once, with no separate Apply step.
-            int cb = this.comboBox_mvr.SelectedIndex;
-
-            switch (cb)
+            switch (this.comboBox_mvr.SelectedIndex)
             {
                 case 0:
                     KCPDLL.changeMVRpreset(1);
