@@ -255,7 +255,7 @@ namespace KCPSettings
             int? mixLayout = (int?)Registry.GetValue(LAVAudioRegKey, "MixingLayout", 3);
 
             // Index 1 is the fallback for a missing or unknown layout.
-            int tempM = 1;
+            int layoutIndex = 1;
 
             // With mixing off, isMix is cleared and isDontStereo and chans keep their previous values.
             if (mixTemp == null || mixTemp == 0)
@@ -280,7 +280,7 @@ namespace KCPSettings
 
             if (mixLayout == null)
             {
-                tempM = 1;
+                layoutIndex = 1;
             }
             
             else
@@ -290,29 +290,29 @@ namespace KCPSettings
 		switch (mixLayout)
    		{
 			case 3:
-		            	tempM = 1;
+		            	layoutIndex = 1;
 		            	break;
 		        case 4:
-		            	tempM = 0;
+		            	layoutIndex = 0;
 		            	break;
 		        case 63:
-		            	tempM = 3;
+		            	layoutIndex = 3;
 		            	break;
 		        case 1539:
-		            	tempM = 2;
+		            	layoutIndex = 2;
 		            	break;
 		        case 1807:
-		            	tempM = 4;
+		            	layoutIndex = 4;
 		            	break;
 		        case 1599:
-		            	tempM = 5;
+		            	layoutIndex = 5;
 		            	break;
 		        default:
-		            	tempM = 1;
+		            	layoutIndex = 1;
 		            	break;		            	
 		}
             
-            chans = tempM;
+            chans = layoutIndex;
 	}
         }
 
